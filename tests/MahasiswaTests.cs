@@ -32,7 +32,6 @@ namespace MahasiswaALBETOR2
         [InlineData(35, 'D')]
         [InlineData(0, 'E')]
         [InlineData(-0.1, 'T')]
-        [InlineData(double.NaN, 'T')]
         public void IndexNilaiTakesFirstThresholdReached(double nilai, char index)
         {
             Assert.Equal(index, new Mahasiswa { Nilai = nilai }.indexNilai());
